@@ -11,8 +11,8 @@ namespace NavisworksIntegratedAPI13;
 [ComImport]
 [ComSourceInterfaces("NavisworksIntegratedAPI13._InwScriptParserEvents\0\0")]
 [Guid("C8F0EE0E-4361-4B25-82C1-B33EFBDB3B3B")]
-[TypeLibType(2)]
-[ClassInterface((short)0)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
 public class nwScriptParserClass : nwScriptParser, InwScriptParser, _InwScriptParserEvents_Event
 {
 	/// <summary>

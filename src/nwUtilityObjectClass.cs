@@ -8,8 +8,8 @@ namespace NavisworksIntegratedAPI13;
 /// Guid.
 /// </summary>
 [ComImport]
-[TypeLibType(2)]
-[ClassInterface((short)0)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
 [Guid("26F4797A-9762-4B9C-BE7A-1F987982AF5F")]
 public class nwUtilityObjectClass : InwUtilityObject, nwUtilityObject
 {

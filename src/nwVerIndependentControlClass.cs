@@ -4,14 +4,14 @@ using System.Runtime.InteropServices;
 namespace NavisworksIntegratedAPI13;
 
 /// <summary>
-/// Viewer control wrapper; TypeLibType 32 marks the coclass as a control, and events come through
+/// Viewer control wrapper; FControl marks the coclass as a control, and events come through
 /// _InwControlEvents.
 /// </summary>
 [ComImport]
 [ComSourceInterfaces("NavisworksIntegratedAPI13._InwControlEvents\0\0")]
 [Guid("251EBD09-9907-450C-9706-20F8287812A9")]
-[TypeLibType(32)]
-[ClassInterface((short)0)]
+[TypeLibType(TypeLibTypeFlags.FControl)]
+[ClassInterface(ClassInterfaceType.None)]
 public class nwVerIndependentControlClass : nwVerIndependentControl, InwControl5, _InwControlEvents_Event
 {
 	/// <summary>

@@ -10,7 +10,7 @@ namespace NavisworksIntegratedAPI13;
 [ComImport]
 [ComSourceInterfaces("NavisworksIntegratedAPI13._InwScriptParserEvents\0\0")]
 [Guid("57BD6294-FEB6-4D48-AAEB-CD230560347B")]
-[ClassInterface((short)0)]
+[ClassInterface(ClassInterfaceType.None)]
 public class nwVerIndependentScriptParserClass : nwVerIndependentScriptParser, InwScriptParser, _InwScriptParserEvents_Event
 {
 	/// <summary>

@@ -9,7 +9,6 @@ namespace NavisworksIntegratedAPI13;
 /// </summary>
 [ComImport]
 [Guid("06468597-6ABE-447A-ACE8-82F109F77BFD")]
-[TypeLibType(4160)]
 public interface InwControl5
 {
 	[DispId(1610743818)]
@@ -71,7 +70,6 @@ public interface _InwControlEvents_Event
 
 [ComImport]
 [Guid("263A5E27-8F09-4BA8-97BE-4C76E3049310")]
-[TypeLibType(4160)]
 public interface InwOaFragment
 {
 }

@@ -4,7 +4,6 @@ namespace NavisworksIntegratedAPI13;
 
 [ComImport]
 [Guid("1CB8D7F2-AED7-4DBA-9EC1-3EF2168516CE")]
-[TypeLibType(4160)]
 public interface InwScriptParser
 {
 	[DispId(1610743808)]

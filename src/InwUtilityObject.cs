@@ -4,7 +4,6 @@ namespace NavisworksIntegratedAPI13;
 
 [ComImport]
 [Guid("E4EE5FAE-1A24-43FF-B8E6-23C30A3D4E42")]
-[TypeLibType(4160)]
 public interface InwUtilityObject
 {
 	[DispId(1610743808)]

@@ -4,9 +4,9 @@ using NavisworksIntegratedAPI13;
 using Stubs;
 using Xunit;
 
-public class JobTests
+public class CoclassTests
 {
-	static JobTests() => Host.Start();
+	static CoclassTests() => Host.Start();
 
 	static void RunParser(InwScriptParser parser)
 	{
